@@ -65,7 +65,7 @@ namespace lcjh
              cbcycle.SelectedValue =dt.Rows[0]["licaicycle"].ToString();
              // The execution time round-trips as a short time string, so reading and writing both
              // follow the current culture's time format.
-             dtpTime.Text = Convert.ToDateTime(dt.Rows[0]["zhixingtime"]).ToShortTimeString();
+             dtpTime.Value = Convert.ToDateTime(dt.Rows[0]["zhixingtime"]);
              jmTextBox1.Text = dt.Rows[0]["startdate"].ToString();
              // An empty end date means no end. Any other value ticks cbEnd and fills the box.
              if (!string.IsNullOrEmpty(dt.Rows[0]["enddate"].ToString()))
