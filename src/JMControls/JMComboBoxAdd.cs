@@ -60,7 +60,6 @@ namespace JMControls
             hostEx.Padding = Padding.Empty;
             dropDown.Padding = Padding.Empty;
             dropDown.Items.Add(hostEx);
-            ZExSize = new Size(200, 300);
         }
 
         public object DataSource
