@@ -32,6 +32,11 @@ namespace lcjh
             }
             else if (_type == ClikeType.view)
             {
+                // View loads the item as edit does, and 保存 is disabled so view never writes.
+                jmCheckBox1.Visible = false;
+                labID.Text = _lcid;
+                Fill_Text(_lcid);
+                jmButton2.Enabled = false;
             }      
         }
          private ClikeType m_type;

@@ -276,16 +276,22 @@ public class FrmLcjhItemAddTests : FormTest
     }
 
     [Fact]
-    public void View_OpensWithoutLoadingOrSaving()
+    public void View_LoadsTheItemWithSaveDisabled()
     {
-        AddItem("每天", "2024-05-15", () => { });
+        AddItem("每周", "2024-05-15", () => { Tick("cbWednesday"); C<TextBox>("jmTextBox8").Text = "说明"; });
+        string before = string.Join("|", Query("select * from licaitask order by licaiID").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
         Ui(() =>
         {
             Open(ClikeType.view, "000101");
-            Assert.True(f.Visible);
-            Assert.Null(C<JMComboBoxAdd>("jm_cbox_lcxm").SelectedValue);
+            Assert.Equal("000101", C<Label>("labID").Text);
+            Assert.Equal("11", C<JMComboBoxAdd>("jm_cbox_lcxm").SelectedValue);
+            Assert.Equal("说明", C<TextBox>("jmTextBox8").Text);
+            Assert.True(C<CheckBox>("cbWednesday").Checked);
+            Assert.False(C<Button>("jmButton2").Enabled);
+            Save();
+            Assert.False(f.IsDisposed);
         });
-        Assert.Equal(2, Query("select * from licaitask").Rows.Count);
+        Assert.Equal(before, string.Join("|", Query("select * from licaitask order by licaiID").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray)));
     }
 
     [Fact]
