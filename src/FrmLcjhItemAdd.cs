@@ -302,7 +302,7 @@ namespace lcjh
                 MessageBox.Show("运用资源不允许为空!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            if (jmTextBox3.ValueDecimal == 0)
+            if (jmTextBox3.ValueDecimal <= 0)
             {
                 MessageBox.Show("规划额必须大于0!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
