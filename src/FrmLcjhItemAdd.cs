@@ -55,11 +55,11 @@ namespace lcjh
              FinDate = Convert.ToDateTime(dt.Rows[0]["sy"]).ToString("yyyy-MM-dd");
              jm_cbox_lcxm.SelectedValue = dt.Rows[0]["lcxm"].ToString();
              jm_cbox_jbh.SelectedValue = dt.Rows[0]["account"].ToString();
-             jmTextBox3.Text = Math.Round((Convert.ToDecimal(dt.Rows[0]["jihuazhi"]) * 1.0000M), 2).ToString("N2");
-             jmTextBox4.Text = Math.Round((Convert.ToDecimal(dt.Rows[0]["dqz"]) * 1.0000M), 2).ToString("N2");
-             jmTextBox5.Text = Math.Round((Convert.ToDecimal(dt.Rows[0]["kyzje"]) * 1.0000M), 2).ToString("N2");
-             jmTextBox6.Text = Math.Round((Convert.ToDecimal(dt.Rows[0]["cjz"]) * 1.0000M), 2).ToString("N2");
-             jmTextBox7.Text = Math.Round((Convert.ToDecimal(dt.Rows[0]["kyghje"]) * 1.0000M), 2).ToString("N2");
+             jmTextBox3.Text = Math.Round(Convert.ToDecimal(dt.Rows[0]["jihuazhi"]), 2).ToString("N2");
+             jmTextBox4.Text = Math.Round(Convert.ToDecimal(dt.Rows[0]["dqz"]), 2).ToString("N2");
+             jmTextBox5.Text = Math.Round(Convert.ToDecimal(dt.Rows[0]["kyzje"]), 2).ToString("N2");
+             jmTextBox6.Text = Math.Round(Convert.ToDecimal(dt.Rows[0]["cjz"]), 2).ToString("N2");
+             jmTextBox7.Text = Math.Round(Convert.ToDecimal(dt.Rows[0]["kyghje"]), 2).ToString("N2");
 
              // Setting the years fires ValueChanged whenever the loaded value differs from the
              // current one. That handler rewrites jmTextBox7 from the gap just loaded.
