@@ -115,14 +115,14 @@ namespace lcjh
                  cbFebruary.Checked = string.IsNullOrEmpty(dt.Rows[0]["February"].ToString()) == false;
                  cbMarch.Checked = string.IsNullOrEmpty(dt.Rows[0]["March"].ToString()) == false;
                  cbApril.Checked = string.IsNullOrEmpty(dt.Rows[0]["April"].ToString()) == false;
-                 cbMay.Checked = string.IsNullOrEmpty(dt.Rows[0]["May"].ToString()) == false; ;
-                 cbJune.Checked = string.IsNullOrEmpty(dt.Rows[0]["June"].ToString()) == false; ;
-                 cbJuly.Checked = string.IsNullOrEmpty(dt.Rows[0]["July"].ToString()) == false; ;
-                 cbAugust.Checked = string.IsNullOrEmpty(dt.Rows[0]["August"].ToString()) == false; ;
-                 cbSeptember.Checked = string.IsNullOrEmpty(dt.Rows[0]["September"].ToString()) == false; ;
-                 cbOctober.Checked = string.IsNullOrEmpty(dt.Rows[0]["October"].ToString()) == false; ;
-                 cbNovember.Checked = string.IsNullOrEmpty(dt.Rows[0]["November"].ToString()) == false; ;
-                 cbDecember.Checked = string.IsNullOrEmpty(dt.Rows[0]["December"].ToString()) == false; ;
+                 cbMay.Checked = string.IsNullOrEmpty(dt.Rows[0]["May"].ToString()) == false;
+                 cbJune.Checked = string.IsNullOrEmpty(dt.Rows[0]["June"].ToString()) == false;
+                 cbJuly.Checked = string.IsNullOrEmpty(dt.Rows[0]["July"].ToString()) == false;
+                 cbAugust.Checked = string.IsNullOrEmpty(dt.Rows[0]["August"].ToString()) == false;
+                 cbSeptember.Checked = string.IsNullOrEmpty(dt.Rows[0]["September"].ToString()) == false;
+                 cbOctober.Checked = string.IsNullOrEmpty(dt.Rows[0]["October"].ToString()) == false;
+                 cbNovember.Checked = string.IsNullOrEmpty(dt.Rows[0]["November"].ToString()) == false;
+                 cbDecember.Checked = string.IsNullOrEmpty(dt.Rows[0]["December"].ToString()) == false;
              }
          }
 
